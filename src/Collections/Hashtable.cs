@@ -1,7 +1,5 @@
-using collection = System.Collections.Generic;
-
 namespace System.Collections {
-    public class Hashtable : collection.Dictionary<object, object> {
+    public class Hashtable : Generic.Dictionary<object, object> {
         private object syncRoot = new object();
 
         public Hashtable() { }
@@ -17,7 +15,7 @@ namespace System.Collections {
         /// The cast throws unless the argument also implements the generic object-to-object
         /// dictionary.
         /// </summary>
-        public Hashtable(IDictionary value) : base((collection.IDictionary<object, object>)value) { }
+        public Hashtable(IDictionary value) : base((Generic.IDictionary<object, object>)value) { }
 
         public virtual object SyncRoot {
             get {
